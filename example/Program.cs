@@ -1,5 +1,4 @@
 using System;
-using EvviVel;
 
 namespace EvviVel.Example
 {

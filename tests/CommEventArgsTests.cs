@@ -1,4 +1,3 @@
-using EvviVel;
 using Xunit;
 
 namespace EvviVel.Tests

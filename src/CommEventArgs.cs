@@ -39,9 +39,6 @@ namespace EvviVel
 		// Constructors
 		public CommEventArgs(CommEvents @event) 
 		{
-			_event = CommEvents.None;
-			_length = 0;
-			// The resets above are overwritten here, so Event always holds the argument passed in.
 			_event = @event;
 		}
 
@@ -50,8 +47,6 @@ namespace EvviVel
 		/// </summary>
 		public CommEventArgs(CommEvents @event, int length)
 		{
-			_event = CommEvents.None;
-			_length = 0;
 			_event = @event;
 			_length = length;
 		}
